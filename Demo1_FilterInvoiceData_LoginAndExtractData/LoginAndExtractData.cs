@@ -1,0 +1,6 @@
+namespace Demo1_FilterInvoiceData
+{
+    public class LoginAndExtractData : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Demo1_FilterInvoiceData
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
