@@ -10,7 +10,7 @@ namespace UiPath
                 return (global::System.Activities.Activity)global::System.Activator.CreateInstance("Demo1_FilterInvoiceData_LoginAndExtractData", "Demo1_FilterInvoiceData.LoginAndExtractData").Unwrap();
             if (relativePath == "Main.xaml")
                 return (global::System.Activities.Activity)global::System.Activator.CreateInstance("Demo1_FilterInvoiceData_Main", "Demo1_FilterInvoiceData.Main").Unwrap();
-            return null as global::System.Activities.Activity;
+            return null;
         }
     }
 }
